@@ -1,0 +1,6 @@
+namespace ProjektiAutomaatio
+{
+    public class Main : System.Activities.Activity
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace ProjektiAutomaatio
+{
+    public class _Main : System.Activities.Activity
+    {
+    }
+}
